@@ -1174,11 +1174,11 @@ public class MzSpectrumItemDtoV2 : IDisposable
 
 	private MSTechniqueDtoV4 msTechnique;
 
-	public unsafe std.ce* mzArray;
+	public unsafe std.NativeVector* mzArray;
 
-	public unsafe std.ce* intensityArray;
+	public unsafe std.NativeVector* intensityArray;
 
-	public unsafe std.ce* driftTimeArray;
+	public unsafe std.NativeVector* driftTimeArray;
 
 	[ProtoMember(1)]
 	public int ScanIndex
@@ -1278,21 +1278,21 @@ public class MzSpectrumItemDtoV2 : IDisposable
 	/// </summary>
 	private unsafe void ReleaseNativeArrays()
 	{
-		std.ce* mz = mzArray;
+		std.NativeVector* mz = mzArray;
 		if (mz != null)
 		{
 			Module1.dch(mz);
 			Module1.delete(mz, 24uL);
 		}
 		mzArray = null;
-		std.ce* intensity = intensityArray;
+		std.NativeVector* intensity = intensityArray;
 		if (intensity != null)
 		{
 			Module1.dch(intensity);
 			Module1.delete(intensity, 24uL);
 		}
 		intensityArray = null;
-		std.ce* driftTime = driftTimeArray;
+		std.NativeVector* driftTime = driftTimeArray;
 		if (driftTime != null)
 		{
 			Module1.dch(driftTime);
@@ -1625,4 +1625,16 @@ public class TofPropertiesDto
 			adcIonResponse = value;
 		}
 	}
+}
+
+public enum IonisationModeDto
+{
+}
+
+public enum EnergyLevelDto
+{
+}
+
+public enum AdcAcquisitionModeDto
+{
 }

@@ -13,7 +13,7 @@ namespace std
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Size = 24)]
 	[NativeCppClass]
-	internal struct NativeVector
+	public struct NativeVector
 	{
 		private long storage;
 
