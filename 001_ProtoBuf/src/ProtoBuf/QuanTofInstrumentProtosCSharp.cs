@@ -25,7 +25,7 @@ namespace ProtoBuf
 		private int _discriminator;
 
 		[FieldOffset(8)]
-		public int Int64;
+		public long Int64;
 
 		[FieldOffset(8)]
 		public ulong UInt64;
@@ -165,7 +165,7 @@ namespace ProtoBuf
 		public DiscriminatedUnion64Object(int discriminator, long value) : this()
 		{
 			_discriminator = discriminator;
-			Int64 = (int)value;
+			Int64 = value;
 		}
 
 		/// <summary>
