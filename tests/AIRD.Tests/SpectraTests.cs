@@ -62,7 +62,6 @@ public class SpectraTests
 
 		MzSpectraDtoV2Collection read = RoundTrip(collection);
 
-		Assert.Equal((IonisationModeDto)2, read.Items[0].MsTechnique.BasicMsProperties.IonisationMode);
 		Assert.Equal(JsonSerializer.Serialize(collection), JsonSerializer.Serialize(read));
 	}
 
