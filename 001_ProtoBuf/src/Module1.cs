@@ -7,7 +7,7 @@ internal partial class Module1
 	/// A NativeVector's three pointers are the first element, one past the last element and the
 	/// end of capacity. The target gets its own buffer, as large as the source's elements.
 	/// </summary>
-	internal unsafe static void djs(NativeVector* target, NativeVector* source)
+	internal unsafe static void CopyVector(NativeVector* target, NativeVector* source)
 	{
 		byte** to = (byte**)target;
 		byte** from = (byte**)source;
@@ -19,7 +19,7 @@ internal partial class Module1
 		to[2] = buffer + size;
 	}
 
-	internal unsafe static void djr(NativeVector* vector)
+	internal unsafe static void FreeVector(NativeVector* vector)
 	{
 		byte** pointers = (byte**)vector;
 		NativeMemory.Free(pointers[0]);
@@ -28,9 +28,9 @@ internal partial class Module1
 		pointers[2] = null;
 	}
 
-	internal unsafe static void dch(NativeVector* vector)
+	internal unsafe static void DestroyVector(NativeVector* vector)
 	{
-		djr(vector);
+		FreeVector(vector);
 	}
 
 	internal unsafe static void delete(void* pointer, ulong size)

@@ -68,16 +68,14 @@ namespace ProtoBuf
 		/// </summary>
 		public DiscriminatedUnion64Object(int discriminator, TimeSpan? value) : this()
 		{
-			int actualDiscriminator;
 			if (!value.HasValue)
 			{
-				actualDiscriminator = 0;
+				_discriminator = 0;
 			}
 			else
 			{
-				actualDiscriminator = discriminator;
+				_discriminator = discriminator;
 			}
-			_discriminator = actualDiscriminator;
 			ATimeSpan = value.GetValueOrDefault();
 		}
 
@@ -87,16 +85,14 @@ namespace ProtoBuf
 		/// </summary>
 		public DiscriminatedUnion64Object(int discriminator, DateTime? value) : this()
 		{
-			int actualDiscriminator;
 			if (!value.HasValue)
 			{
-				actualDiscriminator = 0;
+				_discriminator = 0;
 			}
 			else
 			{
-				actualDiscriminator = discriminator;
+				_discriminator = discriminator;
 			}
-			_discriminator = actualDiscriminator;
 			ADateTime = value.GetValueOrDefault();
 		}
 
@@ -105,16 +101,14 @@ namespace ProtoBuf
 		/// </summary>
 		public DiscriminatedUnion64Object(int discriminator, object value) : this()
 		{
-			int actualDiscriminator;
 			if (value == null)
 			{
-				actualDiscriminator = 0;
+				_discriminator = 0;
 			}
 			else
 			{
-				actualDiscriminator = discriminator;
+				_discriminator = discriminator;
 			}
-			_discriminator = actualDiscriminator;
 			AnObject = value;
 		}
 
@@ -308,16 +302,14 @@ namespace ProtoBuf
 		/// </summary>
 		public DiscriminatedUnion32Object(int discriminator, object value) : this()
 		{
-			int actualDiscriminator;
 			if (value == null)
 			{
-				actualDiscriminator = 0;
+				_discriminator = 0;
 			}
 			else
 			{
-				actualDiscriminator = discriminator;
+				_discriminator = discriminator;
 			}
-			_discriminator = actualDiscriminator;
 			AnObject = value;
 		}
 
@@ -1278,25 +1270,22 @@ public class MzSpectrumItemDtoV2 : IDisposable
 	/// </summary>
 	private unsafe void ReleaseNativeArrays()
 	{
-		std.NativeVector* mz = mzArray;
-		if (mz != null)
+		if (mzArray != null)
 		{
-			Module1.dch(mz);
-			Module1.delete(mz, 24uL);
+			Module1.DestroyVector(mzArray);
+			Module1.delete(mzArray, 24uL);
 		}
 		mzArray = null;
-		std.NativeVector* intensity = intensityArray;
-		if (intensity != null)
+		if (intensityArray != null)
 		{
-			Module1.dch(intensity);
-			Module1.delete(intensity, 24uL);
+			Module1.DestroyVector(intensityArray);
+			Module1.delete(intensityArray, 24uL);
 		}
 		intensityArray = null;
-		std.NativeVector* driftTime = driftTimeArray;
-		if (driftTime != null)
+		if (driftTimeArray != null)
 		{
-			Module1.dch(driftTime);
-			Module1.delete(driftTime, 24uL);
+			Module1.DestroyVector(driftTimeArray);
+			Module1.delete(driftTimeArray, 24uL);
 		}
 		driftTimeArray = null;
 	}

@@ -23,14 +23,14 @@ namespace std
 			// A null target skips the copy entirely, and source is not checked here.
 			if (target != null)
 			{
-				Module1.djs(target, source);
+				Module1.CopyVector(target, source);
 			}
 		}
 
 		[SpecialName]
 		public unsafe static void Destroy(NativeVector* target)
 		{
-			Module1.djr(target);
+			Module1.FreeVector(target);
 		}
 	}
 }
