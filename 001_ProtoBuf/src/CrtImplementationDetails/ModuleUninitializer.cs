@@ -8,7 +8,7 @@ using System.Security;
 using System.Security.Permissions;
 using System.Threading;
 
-namespace b
+namespace CrtImplementationDetails
 {
 	[Serializable]
 	internal class ModuleLoadException : Exception
@@ -59,9 +59,7 @@ namespace b
 		protected ModuleLoadExceptionHandlerException(SerializationInfo info, StreamingContext context)
 			: base(info, context)
 		{
-			Type exceptionType = typeof(Exception);
-			string key = "NestedException";
-			NestedException = (Exception)info.GetValue(key, exceptionType);
+			NestedException = (Exception)info.GetValue("NestedException", typeof(Exception));
 			GC.KeepAlive(this);
 		}
 
@@ -91,9 +89,7 @@ namespace b
 		public override void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
 			base.GetObjectData(info, context);
-			Type exceptionType = typeof(Exception);
-			Exception nested = NestedException;
-			info.AddValue("NestedException", nested, exceptionType);
+			info.AddValue("NestedException", NestedException, typeof(Exception));
 			GC.KeepAlive(this);
 		}
 	}
