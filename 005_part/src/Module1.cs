@@ -338,8 +338,7 @@ internal partial class Module1
 
     internal static unsafe aar* kgj(aar* val, aar* lo, aar* hi)
     {
-        gm tag = default(gm);
-        return kou(val, lo, hi, tag);
+        return kou(val, lo, hi, default(gm));
     }
 
     internal static unsafe wy* kgl(wy* a, mo* source)
@@ -703,9 +702,7 @@ internal partial class Module1
         // 307445734561825860 is ulong.MaxValue / 60 rounded down. It is the largest count whose
         // product with 60 fits in 64 bits. Any larger count yields ulong.MaxValue instead of a
         // wrapped small size. For example, a count of 10 gives 600.
-        ulong num2 = ((307445734561825860uL >= _Count) ? num : ulong.MaxValue);
-        num = num2;
-        return num;
+        return (307445734561825860uL >= _Count) ? num : ulong.MaxValue;
     }
 
     /// <summary>
@@ -725,9 +722,7 @@ internal partial class Module1
         ulong num = unchecked(_Count * 40);
         // 461168601842738790 is ulong.MaxValue / 40 rounded down. Above it the product would wrap,
         // so ulong.MaxValue is returned instead. For example, a count of 3 gives 120.
-        ulong num2 = ((461168601842738790uL >= _Count) ? num : ulong.MaxValue);
-        num = num2;
-        return num;
+        return (461168601842738790uL >= _Count) ? num : ulong.MaxValue;
     }
 
     internal static unsafe long kkq(int** _First, int** _Last)
@@ -766,9 +761,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe TupleCorrectionParams* kld(TupleCorrectionParams* _First, TupleCorrectionParams* _Last, TupleCorrectionParams* _Dest, qs* _Al)
     {
-        _Unused_parameter _Unused_parameter = default(_Unused_parameter);
-        _General_ptr_iterator_tag _General_ptr_iterator_tag = default(_General_ptr_iterator_tag);
-        return ktr(_First, _Last, _Dest, _Al, _General_ptr_iterator_tag, _Unused_parameter);
+        return ktr(_First, _Last, _Dest, _Al, default(_General_ptr_iterator_tag), default(_Unused_parameter));
     }
 
     internal static unsafe long kle(TupleCorrectionParams** _First, TupleCorrectionParams** _Last)
@@ -978,8 +971,7 @@ internal partial class Module1
 
     internal static unsafe acf* knv(acf* val, acf* lo, acf* hi)
     {
-        gq tag = default(gq);
-        return kyx(val, lo, hi, tag);
+        return kyx(val, lo, hi, default(gq));
     }
 
     internal static unsafe aar* knw(aar* a, acf* val, void* __unnamed001)
@@ -1046,8 +1038,7 @@ internal partial class Module1
 
     internal static unsafe double koj(double* v, aat* pol)
     {
-        gr tag = default(gr);
-        return kza(v, pol, tag);
+        return kza(v, pol, default(gr));
     }
 
     internal static unsafe double kol(wc* A_0, ww* A_1)
