@@ -22,38 +22,38 @@ internal partial class Module1
     [DebuggerStepThrough]
     [SecurityCritical]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool izh()
+    internal static bool __alloc_global_lock()
     {
-        // izb always runs before iza, and only iza's result decides the return value.
-        izb();
-        return iza();
+        // AtExitLock_AddRef always runs before AtExitLock_IsInitialized, and only
+        // AtExitLock_IsInitialized's result decides the return value.
+        AtExitLock_AddRef();
+        return AtExitLock_IsInitialized();
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static void izi()
+    internal static void __dealloc_global_lock()
     {
-        izc();
+        AtExitLock_RemoveRef();
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
     internal unsafe static int _initatexit_m()
     {
-        bool _default = true;
         int result = 0;
-        if (izh() == _default)
+        if (__alloc_global_lock())
         {
             // 256 bytes hold 32 function pointers of 8 bytes each, which is the capacity recorded
-            // in fhf.
+            // in __exit_list_size.
             IntPtr intPtr = Marshal.AllocHGlobal(256);
-            fhe = (delegate*<void>*)EncodePointer(intPtr.ToPointer());
+            __onexitbegin_m = (delegate*<void>*)EncodePointer(intPtr.ToPointer());
             // Begin and end start equal, meaning the list is empty. Both hold encoded pointers, so
             // they must be decoded before they are compared or dereferenced.
-            fhi = fhe;
-            fhf = 32uL;
-            // result stays 0 when izh returns false, so no table is allocated and the caller sees
-            // the failure.
+            __onexitend_m = __onexitbegin_m;
+            __exit_list_size = 32uL;
+            // result stays 0 when __alloc_global_lock returns false, so no table is allocated and
+            // the caller sees the failure.
             result = 1;
         }
 
@@ -64,8 +64,7 @@ internal partial class Module1
     [SecurityCritical]
     internal unsafe static int _initatexit_app_domain()
     {
-        bool _default = true;
-        if (izh() == _default)
+        if (__alloc_global_lock())
         {
             IntPtr intPtr = Marshal.AllocHGlobal(256);
             __onexitbegin_app_domain = (delegate*<void>*)EncodePointer(intPtr.ToPointer());
@@ -73,13 +72,13 @@ internal partial class Module1
             __exit_list_size_app_domain = 32uL;
         }
 
-        // Unlike _initatexit_m, this returns 1 even when izh returns false and no table was
-        // allocated.
+        // Unlike _initatexit_m, this returns 1 even when __alloc_global_lock returns false and no
+        // table was allocated.
         return 1;
     }
 
     [DebuggerStepThrough]
-    internal static ModuleHandle izj()
+    internal static ModuleHandle ThisModule_Handle()
     {
         // g.ThisModule serves only to locate the module that holds these methods.
         return typeof(g.ThisModule).Module.ModuleHandle;
@@ -87,36 +86,37 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal unsafe static delegate*<void*> izk(delegate*<void*> methodToken)
+    internal unsafe static delegate*<void*> ThisModule_ResolveMethod(delegate*<void*> methodToken)
     {
         // The argument is a metadata token cast to a pointer type, not a callable address. It is
         // resolved against this module to get the real entry point, and ResolveMethodHandle throws
         // if the token does not name a method in this module.
-        IntPtr functionPointer = izj().ResolveMethodHandle((int)(nint)methodToken).GetFunctionPointer();
+        IntPtr functionPointer = ThisModule_Handle().ResolveMethodHandle((int)(nint)methodToken).GetFunctionPointer();
         return (delegate*<void*>)functionPointer.ToPointer();
     }
 
-    internal unsafe static int izs(WiffFile2Impl* a, int sampleIndex)
+    internal unsafe static int ReadWiffSample(WiffFile2Impl* a, int sampleIndex)
     {
         return 0;
     }
 
-    internal unsafe static void izv(WiffFile2Impl* a, int sample, WiffFile.ADCTrace* totalWavelengthChromatogram)
+    internal unsafe static void ReleaseWiffTrace(WiffFile2Impl* a, int sample, WiffFile.ADCTrace* totalWavelengthChromatogram)
     {
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool jai(Spectrum2Impl* a)
+    internal unsafe static bool IsSpectrum2Valid(Spectrum2Impl* a)
     {
         return true;
     }
 
     [SecuritySafeCritical]
-    internal unsafe static PeakClass[] jfj(anf* a)
+    internal unsafe static PeakClass[] GetPeakArray(PeakArrayHandle* a)
     {
-        // Each anf, ang, anh and similar slot holds one GCHandle as 8 raw bytes. Converting it
-        // back throws if the slot is zero, so the slot must have been set up by the matching
-        // creator (jfn for anf) and not yet released.
+        // Each PeakArrayHandle, MassSpectrumHandle, MassSpectrumInfoHandle and similar slot holds
+        // one GCHandle as 8 raw bytes. Converting it back throws if the slot is zero, so the slot
+        // must have been set up by the matching creator (AllocatePeakArrayHandle for
+        // PeakArrayHandle) and not yet released.
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
 
@@ -124,7 +124,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static PeakClass[] jfk(anf* a)
+    internal unsafe static PeakClass[] GetPeakArrayCopy(PeakArrayHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -134,12 +134,12 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static anf* jfl(anf* a, PeakClass[] t)
+    internal unsafe static PeakArrayHandle* SetPeakArray(PeakArrayHandle* a, PeakClass[] t)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
-        // The previous target is only dropped, not disposed; jhr and jhs are the ones that dispose
-        // before replacing.
+        // The previous target is only dropped, not disposed; SetMassSpectrometerSampleDisposing
+        // and SetSampleDisposing are the ones that dispose before replacing.
         gCHandle.Target = t;
 
         return a;
@@ -147,7 +147,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal unsafe static void jfm(anf* a)
+    internal unsafe static void FreePeakArrayHandle(PeakArrayHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -160,11 +160,11 @@ internal partial class Module1
 
     [SecuritySafeCritical]
     [DebuggerStepThrough]
-    internal unsafe static anf* jfn(anf* a)
+    internal unsafe static PeakArrayHandle* AllocatePeakArrayHandle(PeakArrayHandle* a)
     {
-        // A handle to null is allocated up front so setters such as jfl only change its Target and
-        // never allocate. Whatever the handle targets stays reachable for the garbage collector
-        // until the handle is freed.
+        // A handle to null is allocated up front so setters such as SetPeakArray only change its
+        // Target and never allocate. Whatever the handle targets stays reachable for the garbage
+        // collector until the handle is freed.
         IntPtr obj = (IntPtr)GCHandle.Alloc(null);
         *(long*)a = (long)obj;
 
@@ -172,7 +172,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static MassSpectrum jfo(ang* a)
+    internal unsafe static MassSpectrum GetMassSpectrum(MassSpectrumHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -181,7 +181,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static MassSpectrum jfp(ang* a)
+    internal unsafe static MassSpectrum GetMassSpectrumCopy(MassSpectrumHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -191,7 +191,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static ang* jfq(ang* a, MassSpectrum t)
+    internal unsafe static MassSpectrumHandle* SetMassSpectrum(MassSpectrumHandle* a, MassSpectrum t)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -202,7 +202,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal unsafe static void jfr(ang* a)
+    internal unsafe static void FreeMassSpectrumHandle(MassSpectrumHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -212,7 +212,7 @@ internal partial class Module1
 
     [SecuritySafeCritical]
     [DebuggerStepThrough]
-    internal unsafe static ang* jfs(ang* a)
+    internal unsafe static MassSpectrumHandle* AllocateMassSpectrumHandle(MassSpectrumHandle* a)
     {
         IntPtr obj = (IntPtr)GCHandle.Alloc(null);
         *(long*)a = (long)obj;
@@ -221,7 +221,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static MassSpectrumInfo jft(anh* a)
+    internal unsafe static MassSpectrumInfo GetMassSpectrumInfo(MassSpectrumInfoHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -231,7 +231,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal unsafe static anh* jfu(anh* a, MassSpectrumInfo t)
+    internal unsafe static MassSpectrumInfoHandle* SetMassSpectrumInfo(MassSpectrumInfoHandle* a, MassSpectrumInfo t)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -242,7 +242,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal unsafe static void jfv(anh* a)
+    internal unsafe static void FreeMassSpectrumInfoHandle(MassSpectrumInfoHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -252,7 +252,7 @@ internal partial class Module1
 
     [SecuritySafeCritical]
     [DebuggerStepThrough]
-    internal unsafe static anh* jfw(anh* a)
+    internal unsafe static MassSpectrumInfoHandle* AllocateMassSpectrumInfoHandle(MassSpectrumInfoHandle* a)
     {
         IntPtr obj = (IntPtr)GCHandle.Alloc(null);
         *(long*)a = (long)obj;
@@ -261,7 +261,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static MSExperiment jfx(ani* a)
+    internal unsafe static MSExperiment GetMSExperiment(MSExperimentHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -271,7 +271,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static ani* jfy(ani* a, MSExperiment t)
+    internal unsafe static MSExperimentHandle* SetMSExperiment(MSExperimentHandle* a, MSExperiment t)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -282,7 +282,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static void jfz(ani* a)
+    internal unsafe static void FreeMSExperimentHandle(MSExperimentHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -292,7 +292,7 @@ internal partial class Module1
 
     [SecuritySafeCritical]
     [DebuggerStepThrough]
-    internal unsafe static ani* jga(ani* a)
+    internal unsafe static MSExperimentHandle* AllocateMSExperimentHandle(MSExperimentHandle* a)
     {
         IntPtr obj = (IntPtr)GCHandle.Alloc(null);
         *(long*)a = (long)obj;
@@ -300,14 +300,15 @@ internal partial class Module1
         return a;
     }
 
-    internal unsafe static Sample jgd(msclr.ank* a)
+    internal unsafe static Sample GetSampleFromRef(msclr.SampleHandleRef* a)
     {
-        // An ank slot is read through the anw getter, so both must share the single-handle layout.
-        return jhp((anw*)a);
+        // A SampleHandleRef slot is read through the SampleHandle getter, so both must share the
+        // single-handle layout.
+        return GetSample((SampleHandle*)a);
     }
 
     [SecuritySafeCritical]
-    internal unsafe static Batch jge(anl* a)
+    internal unsafe static Batch GetBatch(BatchHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -316,7 +317,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static Batch jgf(anl* a)
+    internal unsafe static Batch GetBatchCopy(BatchHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -326,7 +327,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static anl* jgg(anl* a, Batch t)
+    internal unsafe static BatchHandle* SetBatch(BatchHandle* a, Batch t)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -337,7 +338,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static void jgh(anl* a)
+    internal unsafe static void FreeBatchHandle(BatchHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -347,7 +348,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecuritySafeCritical]
-    internal unsafe static anl* jgi(anl* a)
+    internal unsafe static BatchHandle* AllocateBatchHandle(BatchHandle* a)
     {
         IntPtr obj = (IntPtr)GCHandle.Alloc(null);
         *(long*)a = (long)obj;
@@ -356,7 +357,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static DataProvider jgj(anm* a)
+    internal unsafe static DataProvider GetDataProvider(DataProviderHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -365,7 +366,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static DataProvider jgk(anm* a)
+    internal unsafe static DataProvider GetDataProviderCopy(DataProviderHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -375,7 +376,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static anm* jgl(anm* a, DataProvider t)
+    internal unsafe static DataProviderHandle* SetDataProvider(DataProviderHandle* a, DataProvider t)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -386,7 +387,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static void jgm(anm* a)
+    internal unsafe static void FreeDataProviderHandle(DataProviderHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -396,7 +397,7 @@ internal partial class Module1
 
     [SecuritySafeCritical]
     [DebuggerStepThrough]
-    internal unsafe static anm* jgn(anm* a)
+    internal unsafe static DataProviderHandle* AllocateDataProviderHandle(DataProviderHandle* a)
     {
         IntPtr obj = (IntPtr)GCHandle.Alloc(null);
         *(long*)a = (long)obj;
@@ -405,7 +406,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static ISpectrum jgo(ann* a)
+    internal unsafe static ISpectrum GetSpectrum(SpectrumHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -415,7 +416,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static ann* jgp(ann* a, ISpectrum t)
+    internal unsafe static SpectrumHandle* SetSpectrum(SpectrumHandle* a, ISpectrum t)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -426,7 +427,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static void jgq(ann* a)
+    internal unsafe static void FreeSpectrumHandle(SpectrumHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -436,7 +437,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecuritySafeCritical]
-    internal unsafe static ann* jgr(ann* a)
+    internal unsafe static SpectrumHandle* AllocateSpectrumHandle(SpectrumHandle* a)
     {
         IntPtr obj = (IntPtr)GCHandle.Alloc(null);
         *(long*)a = (long)obj;
@@ -445,7 +446,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static IExperiment jgs(ano* a)
+    internal unsafe static IExperiment GetExperiment(ExperimentHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -454,7 +455,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static IExperiment jgt(ano* a)
+    internal unsafe static IExperiment GetExperimentCopy(ExperimentHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -464,7 +465,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static ano* jgu(ano* a, IExperiment t)
+    internal unsafe static ExperimentHandle* SetExperiment(ExperimentHandle* a, IExperiment t)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -475,7 +476,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static void jgv(ano* a)
+    internal unsafe static void FreeExperimentHandle(ExperimentHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -485,7 +486,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecuritySafeCritical]
-    internal unsafe static ano* jgw(ano* a)
+    internal unsafe static ExperimentHandle* AllocateExperimentHandle(ExperimentHandle* a)
     {
         IntPtr obj = (IntPtr)GCHandle.Alloc(null);
         *(long*)a = (long)obj;
@@ -494,7 +495,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static ISampleDataApi jgx(anp* a)
+    internal unsafe static ISampleDataApi GetSampleDataApi(SampleDataApiHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -504,7 +505,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static void jgy(anp* a)
+    internal unsafe static void FreeSampleDataApiHandle(SampleDataApiHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -513,7 +514,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static IList<IExperiment> jgz(anq* a)
+    internal unsafe static IList<IExperiment> GetExperimentList(ExperimentListHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -522,7 +523,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static IList<IExperiment> jha(anq* a)
+    internal unsafe static IList<IExperiment> GetExperimentListCopy(ExperimentListHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -532,7 +533,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static anq* jhb(anq* a, IList<IExperiment> t)
+    internal unsafe static ExperimentListHandle* SetExperimentList(ExperimentListHandle* a, IList<IExperiment> t)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -543,7 +544,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static void jhc(anq* a)
+    internal unsafe static void FreeExperimentListHandle(ExperimentListHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -553,7 +554,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecuritySafeCritical]
-    internal unsafe static anq* jhd(anq* a)
+    internal unsafe static ExperimentListHandle* AllocateExperimentListHandle(ExperimentListHandle* a)
     {
         IntPtr obj = (IntPtr)GCHandle.Alloc(null);
         *(long*)a = (long)obj;
@@ -562,7 +563,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static ISample jhe(anr* a)
+    internal unsafe static ISample GetSampleInterface(SampleInterfaceHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -572,7 +573,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static anr* jhf(anr* a, ISample t)
+    internal unsafe static SampleInterfaceHandle* SetSampleInterface(SampleInterfaceHandle* a, ISample t)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -583,7 +584,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static void jhg(anr* a)
+    internal unsafe static void FreeSampleInterfaceHandle(SampleInterfaceHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -593,7 +594,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecuritySafeCritical]
-    internal unsafe static anr* jhh(anr* a)
+    internal unsafe static SampleInterfaceHandle* AllocateSampleInterfaceHandle(SampleInterfaceHandle* a)
     {
         IntPtr obj = (IntPtr)GCHandle.Alloc(null);
         *(long*)a = (long)obj;
@@ -602,7 +603,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static IList<ISample> jhi(ans* a)
+    internal unsafe static IList<ISample> GetSampleList(SampleListHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -611,7 +612,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static IList<ISample> jhj(ans* a)
+    internal unsafe static IList<ISample> GetSampleListCopy(SampleListHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -621,7 +622,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static ans* jhk(ans* a, IList<ISample> t)
+    internal unsafe static SampleListHandle* SetSampleList(SampleListHandle* a, IList<ISample> t)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -632,7 +633,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static void jhl(ans* a)
+    internal unsafe static void FreeSampleListHandle(SampleListHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -642,7 +643,7 @@ internal partial class Module1
 
     [SecuritySafeCritical]
     [DebuggerStepThrough]
-    internal unsafe static ans* jhm(ans* a)
+    internal unsafe static SampleListHandle* AllocateSampleListHandle(SampleListHandle* a)
     {
         IntPtr obj = (IntPtr)GCHandle.Alloc(null);
         *(long*)a = (long)obj;
@@ -651,7 +652,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static MassSpectrometerSample jhn(anv* a)
+    internal unsafe static MassSpectrometerSample GetMassSpectrometerSample(MassSpectrometerSampleHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -661,7 +662,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static void jho(anv* a)
+    internal unsafe static void FreeMassSpectrometerSampleHandle(MassSpectrometerSampleHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -670,7 +671,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static Sample jhp(anw* a)
+    internal unsafe static Sample GetSample(SampleHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -680,7 +681,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static void jhq(anw* a)
+    internal unsafe static void FreeSampleHandle(SampleHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -688,14 +689,14 @@ internal partial class Module1
         *(long*)a = 0L;
     }
 
-    internal unsafe static void jhr(msclr.anj* a, MassSpectrometerSample _new_ptr)
+    internal unsafe static void SetMassSpectrometerSampleDisposing(msclr.MassSpectrometerSampleRef* a, MassSpectrometerSample _new_ptr)
     {
         // Assigning the instance already held does nothing, so that object is not disposed out
         // from under its owner.
-        if ((object)jhn((anv*)a) != (object)_new_ptr)
+        if ((object)GetMassSpectrometerSample((MassSpectrometerSampleHandle*)a) != (object)_new_ptr)
         {
             int obj;
-            if (jhn((anv*)a) == null)
+            if (GetMassSpectrometerSample((MassSpectrometerSampleHandle*)a) == null)
             {
                 obj = 0;
             }
@@ -708,27 +709,27 @@ internal partial class Module1
             // disposes the old object and leaves the slot's handle targeting null.
             if ((byte)obj != 0)
             {
-                MassSpectrometerSample massSpectrometerSample = jhn((anv*)a);
+                MassSpectrometerSample massSpectrometerSample = GetMassSpectrometerSample((MassSpectrometerSampleHandle*)a);
                 if (massSpectrometerSample != null)
                 {
                     ((IDisposable)(object)massSpectrometerSample).Dispose();
                 }
             }
 
-            // jhu only changes the target of the existing handle, so the slot must already hold an
-            // allocated handle.
-            jhu((anv*)a, _new_ptr);
+            // SetMassSpectrometerSample only changes the target of the existing handle, so the
+            // slot must already hold an allocated handle.
+            SetMassSpectrometerSample((MassSpectrometerSampleHandle*)a, _new_ptr);
         }
     }
 
-    internal unsafe static void jhs(msclr.ank* a, Sample _new_ptr)
+    internal unsafe static void SetSampleDisposing(msclr.SampleHandleRef* a, Sample _new_ptr)
     {
-        // This follows the same rules as jhr: the same instance is left alone, and the old Sample
-        // is disposed before the new one is stored.
-        if ((object)jhp((anw*)a) != (object)_new_ptr)
+        // This follows the same rules as SetMassSpectrometerSampleDisposing: the same instance is
+        // left alone, and the old Sample is disposed before the new one is stored.
+        if ((object)GetSample((SampleHandle*)a) != (object)_new_ptr)
         {
             int obj;
-            if (jhp((anw*)a) == null)
+            if (GetSample((SampleHandle*)a) == null)
             {
                 obj = 0;
             }
@@ -739,25 +740,25 @@ internal partial class Module1
 
             if ((byte)obj != 0)
             {
-                Sample sample = jhp((anw*)a);
+                Sample sample = GetSample((SampleHandle*)a);
                 if (sample != null)
                 {
                     ((IDisposable)(object)sample).Dispose();
                 }
             }
 
-            jhv((anw*)a, _new_ptr);
+            SetSample((SampleHandle*)a, _new_ptr);
         }
     }
 
-    internal unsafe static void jht(std.wr* a)
+    internal unsafe static void ReleaseNativeBuffer(std.NativeBufferHandle* a)
     {
-        kmw((std.vx*)a);
+        ReleaseNativeList((std.NativeListHandle*)a);
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal unsafe static anv* jhu(anv* a, MassSpectrometerSample t)
+    internal unsafe static MassSpectrometerSampleHandle* SetMassSpectrometerSample(MassSpectrometerSampleHandle* a, MassSpectrometerSample t)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -768,7 +769,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static anw* jhv(anw* a, Sample t)
+    internal unsafe static SampleHandle* SetSample(SampleHandle* a, Sample t)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -777,32 +778,31 @@ internal partial class Module1
         return a;
     }
 
-    internal unsafe static void jib(boost.detail.anz* a)
+    internal unsafe static void ReleaseCountedBaseA(boost.detail.CountedBaseA* a)
     {
-        hcx((boost.detail.sp_counted_base*)a);
+        ReleaseSharedCount((boost.detail.sp_counted_base*)a);
     }
 
-    internal unsafe static void jid(boost.detail.aoa* a)
+    internal unsafe static void ReleaseCountedBaseB(boost.detail.CountedBaseB* a)
     {
-        hcx((boost.detail.sp_counted_base*)a);
+        ReleaseSharedCount((boost.detail.sp_counted_base*)a);
     }
 
-    internal unsafe static void jif(boost.detail.aob* a)
+    internal unsafe static void ReleaseCountedBaseC(boost.detail.CountedBaseC* a)
     {
-        hcx((boost.detail.sp_counted_base*)a);
+        ReleaseSharedCount((boost.detail.sp_counted_base*)a);
     }
 
-    internal unsafe static void jih(boost.detail.aoc* a)
+    internal unsafe static void ReleaseCountedBaseD(boost.detail.CountedBaseD* a)
     {
-        hcx((boost.detail.sp_counted_base*)a);
+        ReleaseSharedCount((boost.detail.sp_counted_base*)a);
     }
 
-    internal static IBDASpecFilter jit(int scanId, [MarshalAs(UnmanagedType.U1)] bool preferProfileData)
+    internal static IBDASpecFilter CreateSpecFilterForScan(int scanId, [MarshalAs(UnmanagedType.U1)] bool preferProfileData)
     {
         IBDASpecFilter iBDASpecFilter = new BDASpecFilter();
         // The filter always names exactly one scan.
-        int[] array = new int[1] { scanId };
-        iBDASpecFilter.ScanIds = array;
+        iBDASpecFilter.ScanIds = new int[1] { scanId };
         // Only mass spectra are requested through this filter.
         iBDASpecFilter.SpectrumType = SpecType.MassSpectrum;
 
@@ -821,64 +821,65 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool jiw(MassHunterDataImpl* a)
+    internal unsafe static bool HasMassHunterData(MassHunterDataImpl* a)
     {
         return false;
     }
 
-    internal unsafe static void jki(std.aon* a)
+    internal unsafe static void ReleaseStdWrapper(std.StdWrapperHandle* a)
     {
-        leq((std.aow*)a);
+        ReleaseStdWrapperInner((std.StdWrapperInner*)a);
     }
 
-    internal unsafe static void jkj(std.aoo* a)
+    internal unsafe static void ReleaseStdPointer(std.StdPointerHandle* a)
     {
-        lem((std.apj*)a);
+        ReleaseStdPointerInner((std.StdPointerInner*)a);
     }
 
-    internal unsafe static void jks(boost.nowide.detail.aor* a)
+    internal unsafe static void ReleaseNowideBuffer(boost.nowide.detail.NowideBufferHandle* a)
     {
-        ldg((boost.nowide.gs*)a);
+        ReleaseNowideBufferInner((boost.nowide.NowideBufferInner*)a);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool jkz(MassHunterDataImpl* a)
+    internal unsafe static bool IsMassHunterDataEmpty(MassHunterDataImpl* a)
     {
         return false;
     }
 
-    internal unsafe static int jla(MassHunterDataImpl* a)
+    internal unsafe static int GetMassHunterStatus(MassHunterDataImpl* a)
     {
         return 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool jml(ScanRecordImpl* a)
+    internal unsafe static bool IsScanRecordValid(ScanRecordImpl* a)
     {
         return false;
     }
 
-    internal unsafe static void jmy(float[] managedArray, dordalio.util.bp* binaryData)
+    internal unsafe static void SetBinaryFloatData(float[] managedArray, dordalio.util.BinaryDataTarget* binaryData)
     {
-        // A null array and an empty array both take the lfg path.
+        // A null array and an empty array both take the ClearBinaryData path.
         if (managedArray != null && managedArray.Length != 0)
         {
             GCHandle gCHandle = GCHandle.Alloc(managedArray);
             IntPtr intPtr = (IntPtr)gCHandle;
 
-            // The handle value, not the array's address, is what reaches lfk. The handle is freed
-            // as soon as lfk returns, so lfk must be done with the array by then.
-            lfk(binaryData, intPtr.ToPointer());
+            // The handle value, not the array's address, is what reaches AssignBinaryData. The
+            // handle is freed as soon as AssignBinaryData returns, so AssignBinaryData must be
+            // done with the array by then.
+            AssignBinaryData(binaryData, intPtr.ToPointer());
             gCHandle.Free();
         }
         else
         {
-            lfg(binaryData);
+            ClearBinaryData(binaryData);
         }
     }
 
     [SecuritySafeCritical]
-    internal unsafe static IBDAChromData jmz(aoy* a)
+    internal unsafe static IBDAChromData GetChromDataHandle(ChromDataHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -888,7 +889,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal unsafe static void jna(aoy* a)
+    internal unsafe static void FreeChromDataHandle(ChromDataHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -897,7 +898,7 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal unsafe static aoy* jnb(aoy* a, aoy* r)
+    internal unsafe static ChromDataHandle* CopyChromDataHandle(ChromDataHandle* a, ChromDataHandle* r)
     {
         IntPtr intPtr = new IntPtr(*(long*)r);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -911,7 +912,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static IBDASpecData jnc(aoz* a)
+    internal unsafe static IBDASpecData GetSpecDataHandle(SpecDataHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;
@@ -921,7 +922,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal unsafe static void jnd(aoz* a)
+    internal unsafe static void FreeSpecDataHandle(SpecDataHandle* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         GCHandle gCHandle = (GCHandle)intPtr;

@@ -292,17 +292,17 @@ internal partial class Module1
 
     internal static unsafe void gzq(boost.detail.mq* self)
     {
-        hcx((boost.detail.sp_counted_base*)(self));
+        ReleaseSharedCount((boost.detail.sp_counted_base*)(self));
     }
 
     internal static unsafe void gzs(boost.detail.mr* self)
     {
-        hcx((boost.detail.sp_counted_base*)(self));
+        ReleaseSharedCount((boost.detail.sp_counted_base*)(self));
     }
 
     internal static unsafe void gzu(boost.detail.ms* self)
     {
-        hcx((boost.detail.sp_counted_base*)(self));
+        ReleaseSharedCount((boost.detail.sp_counted_base*)(self));
     }
 
     internal static unsafe void delete(void* pointer, void* place, k.__clr_placement_new_t tag)
