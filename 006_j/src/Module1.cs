@@ -12,13 +12,13 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void gvk(boost.bad_lexical_cast* self)
+    internal static unsafe void DisposeBadLexicalCast(boost.bad_lexical_cast* self)
     {
         juk((std.bad_cast*)(self));
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe long[] gxa(cl* self)
+    internal static unsafe long[] GetInt64Array(Int64ArrayHandle* self)
     {
         // Reads back the array the handle slot refers to. If the slot is zero, the cast to
         // GCHandle throws. If the handle is empty, the result is null.
@@ -28,7 +28,7 @@ internal partial class Module1
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe long[] gxb(cl* self)
+    internal static unsafe long[] GetInt64ArrayCopy(Int64ArrayHandle* self)
     {
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
@@ -37,19 +37,19 @@ internal partial class Module1
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe cl* gxc(cl* self, long[] t)
+    internal static unsafe Int64ArrayHandle* SetInt64Array(Int64ArrayHandle* self, long[] t)
     {
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
         // Replaces the referenced array but keeps the same handle, so the slot value in self does
         // not change. The handle is pinned, so t must be null or an array with blittable contents.
-        handle.Target = ((System.Object)t);
+        handle.Target = t;
         return self;
     }
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void gxd(cl* self)
+    internal static unsafe void FreeInt64ArrayHandle(Int64ArrayHandle* self)
     {
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
@@ -61,18 +61,18 @@ internal partial class Module1
 
     [System.Security.SecuritySafeCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe cl* gxe(cl* self)
+    internal static unsafe Int64ArrayHandle* AllocateInt64ArrayHandle(Int64ArrayHandle* self)
     {
         // Creates an empty pinned handle and stores it in the first 8 bytes of self. That slot is
         // what keeps the managed array reachable while native code owns the struct. A pinned
         // handle can only later take objects with blittable contents, which a long[] has.
-        System.IntPtr handlePtr = (System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc((System.Object)null, System.Runtime.InteropServices.GCHandleType.Pinned));
+        System.IntPtr handlePtr = (System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(null, System.Runtime.InteropServices.GCHandleType.Pinned));
         (*(long*)(self)) = ((long)(handlePtr.ToPointer()));
         return self;
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe float[] gxf(cm* self)
+    internal static unsafe float[] GetFloatArray(FloatArrayHandle* self)
     {
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
@@ -80,7 +80,7 @@ internal partial class Module1
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe float[] gxg(cm* self)
+    internal static unsafe float[] GetFloatArrayCopy(FloatArrayHandle* self)
     {
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
@@ -89,40 +89,40 @@ internal partial class Module1
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    internal static unsafe cm* gxh(cm* self, float[] t)
+    internal static unsafe FloatArrayHandle* SetFloatArray(FloatArrayHandle* self, float[] t)
     {
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
         // Same pinned handle, new target. float[] meets the blittable rule.
-        handle.Target = ((System.Object)t);
+        handle.Target = t;
         return self;
     }
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void gxi(cm* self)
+    internal static unsafe void FreeFloatArrayHandle(FloatArrayHandle* self)
     {
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
-        // Free and then zero, as in gxd. The slot must not be used again until gxj sets it up
-        // anew.
+        // Free and then zero, as in FreeInt64ArrayHandle. The slot must not be used again until
+        // AllocateFloatArrayHandle sets it up anew.
         handle.Free();
         *(long*)(self) = 0;
     }
 
     [System.Security.SecuritySafeCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe cm* gxj(cm* self)
+    internal static unsafe FloatArrayHandle* AllocateFloatArrayHandle(FloatArrayHandle* self)
     {
-        // Empty pinned handle for the float[] slot. float is blittable, so gxh can store an array
-        // in it.
-        System.IntPtr handlePtr = (System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc((System.Object)null, System.Runtime.InteropServices.GCHandleType.Pinned));
+        // Empty pinned handle for the float[] slot. float is blittable, so SetFloatArray can store
+        // an array in it.
+        System.IntPtr handlePtr = (System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(null, System.Runtime.InteropServices.GCHandleType.Pinned));
         (*(long*)(self)) = ((long)(handlePtr.ToPointer()));
         return self;
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe double[] gxk(cn* self)
+    internal static unsafe double[] GetDoubleArray(DoubleArrayHandle* self)
     {
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
@@ -130,46 +130,48 @@ internal partial class Module1
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe double[] gxl(cn* self)
+    internal static unsafe double[] GetDoubleArrayCopy(DoubleArrayHandle* self)
     {
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
         return ((double[])handle.Target);
     }
 
-    internal static unsafe void gxm(cn* self, cn* _right)
+    internal static unsafe void SwapDoubleArrayHandles(DoubleArrayHandle* self, DoubleArrayHandle* _right)
     {
         jxc((void**)(self), (void**)(_right));
     }
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe cn* gxn(cn* self, double[] t)
+    internal static unsafe DoubleArrayHandle* SetDoubleArray(DoubleArrayHandle* self, double[] t)
     {
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
         // Same pinned handle, new target. A null t empties the slot but does not free it.
-        handle.Target = ((System.Object)t);
+        handle.Target = t;
         return self;
     }
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void gxo(cn* self)
+    internal static unsafe void FreeDoubleArrayHandle(DoubleArrayHandle* self)
     {
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
-        // Free and then zero, as in gxd. After this, the array in the slot may be collected.
+        // Free and then zero, as in FreeInt64ArrayHandle. After this, the array in the slot may be
+        // collected.
         handle.Free();
         *(long*)(self) = 0;
     }
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecuritySafeCritical]
-    internal static unsafe cn* gxp(cn* self)
+    internal static unsafe DoubleArrayHandle* AllocateDoubleArrayHandle(DoubleArrayHandle* self)
     {
-        // Empty pinned handle for the double[] slot. gxn later stores the array into this handle.
-        System.IntPtr handlePtr = (System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc((System.Object)null, System.Runtime.InteropServices.GCHandleType.Pinned));
+        // Empty pinned handle for the double[] slot. SetDoubleArray later stores the array into
+        // this handle.
+        System.IntPtr handlePtr = (System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(null, System.Runtime.InteropServices.GCHandleType.Pinned));
         (*(long*)(self)) = ((long)(handlePtr.ToPointer()));
         return self;
     }
@@ -314,7 +316,7 @@ internal partial class Module1
     /// copied from kbt(source) and decoded as UTF-8, so embedded zero bytes are kept. The length is
     /// cast to int, so a size above int.MaxValue does not survive the cast.
     /// </summary>
-    internal static unsafe string gzy(std.bj* source, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool utf8)
+    internal static unsafe string ReadNativeString(std.bj* source, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool utf8)
     {
         if ((utf8 != false))
         {
@@ -357,7 +359,7 @@ internal partial class Module1
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe System.Collections.Generic.Dictionary<System.ValueTuple<short, short>, Shimadzu.LabSolutions.IO.Generic.Param.MS.MassEventInfo> hce(nz* self)
+    internal static unsafe System.Collections.Generic.Dictionary<System.ValueTuple<short, short>, Shimadzu.LabSolutions.IO.Generic.Param.MS.MassEventInfo> GetMassEventInfoMap(MassEventInfoMapHandle* self)
     {
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
@@ -367,19 +369,19 @@ internal partial class Module1
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe nz* hcf(nz* self, System.Collections.Generic.Dictionary<System.ValueTuple<short, short>, Shimadzu.LabSolutions.IO.Generic.Param.MS.MassEventInfo> t)
+    internal static unsafe MassEventInfoMapHandle* SetMassEventInfoMap(MassEventInfoMapHandle* self, System.Collections.Generic.Dictionary<System.ValueTuple<short, short>, Shimadzu.LabSolutions.IO.Generic.Param.MS.MassEventInfo> t)
     {
-        // Retargets the existing handle. gxn must have allocated it first, otherwise the zero slot
-        // makes the cast throw.
+        // Retargets the existing handle. AllocateMassEventInfoMapHandle must have allocated it
+        // first, otherwise the zero slot makes the cast throw.
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
-        handle.Target = ((System.Object)t);
+        handle.Target = t;
         return self;
     }
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    internal static unsafe void hcg(nz* self)
+    internal static unsafe void FreeMassEventInfoMapHandle(MassEventInfoMapHandle* self)
     {
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
@@ -391,17 +393,17 @@ internal partial class Module1
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecuritySafeCritical]
-    internal static unsafe nz* hch(nz* self)
+    internal static unsafe MassEventInfoMapHandle* AllocateMassEventInfoMapHandle(MassEventInfoMapHandle* self)
     {
         // This handle is not pinned, unlike those for the primitive arrays. A Dictionary cannot be
-        // pinned, so a pinned handle would reject it when hcf sets Target.
-        System.IntPtr handlePtr = (System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc((System.Object)null));
+        // pinned, so a pinned handle would reject it when SetMassEventInfoMap sets Target.
+        System.IntPtr handlePtr = (System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(null));
         (*(long*)(self)) = ((long)(handlePtr.ToPointer()));
         return self;
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe Shimadzu.LabSolutions.IO.Data.DataObject hci(oa* self)
+    internal static unsafe Shimadzu.LabSolutions.IO.Data.DataObject GetDataObject(DataObjectHandle* self)
     {
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
@@ -409,7 +411,7 @@ internal partial class Module1
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe Shimadzu.LabSolutions.IO.Data.DataObject hcj(oa* self)
+    internal static unsafe Shimadzu.LabSolutions.IO.Data.DataObject GetDataObjectCopy(DataObjectHandle* self)
     {
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
@@ -418,17 +420,17 @@ internal partial class Module1
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    internal static unsafe oa* hck(oa* self, Shimadzu.LabSolutions.IO.Data.DataObject t)
+    internal static unsafe DataObjectHandle* SetDataObject(DataObjectHandle* self, Shimadzu.LabSolutions.IO.Data.DataObject t)
     {
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
-        handle.Target = ((System.Object)t);
+        handle.Target = t;
         return self;
     }
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    internal static unsafe void hcl(oa* self)
+    internal static unsafe void FreeDataObjectHandle(DataObjectHandle* self)
     {
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
@@ -439,17 +441,17 @@ internal partial class Module1
 
     [System.Security.SecuritySafeCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe oa* hcm(oa* self)
+    internal static unsafe DataObjectHandle* AllocateDataObjectHandle(DataObjectHandle* self)
     {
         // Normal handle for the DataObject slot. The object may move in memory, but it stays
         // reachable while the handle lives.
-        System.IntPtr handlePtr = (System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc((System.Object)null));
+        System.IntPtr handlePtr = (System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(null));
         (*(long*)(self)) = ((long)(handlePtr.ToPointer()));
         return self;
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe Shimadzu.LabSolutions.IO.Generic.Param.MS.MassEventInfo hcn(ob* self)
+    internal static unsafe Shimadzu.LabSolutions.IO.Generic.Param.MS.MassEventInfo GetMassEventInfo(MassEventInfoHandle* self)
     {
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
@@ -457,7 +459,7 @@ internal partial class Module1
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe Shimadzu.LabSolutions.IO.Generic.Param.MS.MassEventInfo hco(ob* self)
+    internal static unsafe Shimadzu.LabSolutions.IO.Generic.Param.MS.MassEventInfo GetMassEventInfoCopy(MassEventInfoHandle* self)
     {
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
@@ -466,7 +468,7 @@ internal partial class Module1
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    internal static unsafe void hcp(ob* self)
+    internal static unsafe void FreeMassEventInfoHandle(MassEventInfoHandle* self)
     {
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
@@ -476,7 +478,7 @@ internal partial class Module1
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe Shimadzu.LabSolutions.IO.Generic.MassSpectrumObject hcq(oc* self)
+    internal static unsafe Shimadzu.LabSolutions.IO.Generic.MassSpectrumObject GetMassSpectrumObject(MassSpectrumObjectHandle* self)
     {
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
@@ -485,7 +487,7 @@ internal partial class Module1
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    internal static unsafe void hcr(oc* self)
+    internal static unsafe void FreeMassSpectrumObjectHandle(MassSpectrumObjectHandle* self)
     {
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
@@ -697,7 +699,7 @@ internal partial class Module1
     /// Hands a managed double array to binaryData through a normal GCHandle. A null or zero-length
     /// array takes the khl path, so kbk never sees an empty array.
     /// </summary>
-    internal static unsafe void hmf(double[] managedArray, dordalio.util.bn* binaryData)
+    internal static unsafe void SetBinaryDoubleData(double[] managedArray, dordalio.util.bn* binaryData)
     {
         if ((managedArray != null) && (managedArray.Length > 0))
         {
@@ -725,7 +727,7 @@ internal partial class Module1
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe ThermoFisher.CommonCore.Data.Interfaces.IScanFilter hmx(sk* self)
+    internal static unsafe ThermoFisher.CommonCore.Data.Interfaces.IScanFilter GetScanFilter(ScanFilterHandle* self)
     {
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
@@ -733,7 +735,7 @@ internal partial class Module1
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe ThermoFisher.CommonCore.Data.Interfaces.IScanFilter hmy(sk* self)
+    internal static unsafe ThermoFisher.CommonCore.Data.Interfaces.IScanFilter GetScanFilterCopy(ScanFilterHandle* self)
     {
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
@@ -742,17 +744,17 @@ internal partial class Module1
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe sk* hmz(sk* self, ThermoFisher.CommonCore.Data.Interfaces.IScanFilter t)
+    internal static unsafe ScanFilterHandle* SetScanFilter(ScanFilterHandle* self, ThermoFisher.CommonCore.Data.Interfaces.IScanFilter t)
     {
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
-        handle.Target = ((System.Object)t);
+        handle.Target = t;
         return self;
     }
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void hna(sk* self)
+    internal static unsafe void FreeScanFilterHandle(ScanFilterHandle* self)
     {
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
@@ -763,16 +765,16 @@ internal partial class Module1
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecuritySafeCritical]
-    internal static unsafe sk* hnb(sk* self)
+    internal static unsafe ScanFilterHandle* AllocateScanFilterHandle(ScanFilterHandle* self)
     {
-        // Normal handle for the IScanFilter slot. hmz later sets its Target.
-        System.IntPtr handlePtr = (System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc((System.Object)null));
+        // Normal handle for the IScanFilter slot. SetScanFilter later sets its Target.
+        System.IntPtr handlePtr = (System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(null));
         (*(long*)(self)) = ((long)(handlePtr.ToPointer()));
         return self;
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe ThermoFisher.CommonCore.Data.Interfaces.IFilterParser hnc(sl* self)
+    internal static unsafe ThermoFisher.CommonCore.Data.Interfaces.IFilterParser GetFilterParser(FilterParserHandle* self)
     {
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
@@ -781,17 +783,17 @@ internal partial class Module1
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    internal static unsafe sl* hnd(sl* self, ThermoFisher.CommonCore.Data.Interfaces.IFilterParser t)
+    internal static unsafe FilterParserHandle* SetFilterParser(FilterParserHandle* self, ThermoFisher.CommonCore.Data.Interfaces.IFilterParser t)
     {
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
-        handle.Target = ((System.Object)t);
+        handle.Target = t;
         return self;
     }
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    internal static unsafe void hne(sl* self)
+    internal static unsafe void FreeFilterParserHandle(FilterParserHandle* self)
     {
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
@@ -802,10 +804,10 @@ internal partial class Module1
 
     [System.Security.SecuritySafeCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe sl* hnf(sl* self)
+    internal static unsafe FilterParserHandle* AllocateFilterParserHandle(FilterParserHandle* self)
     {
-        // Normal handle for the IFilterParser slot. hnd later sets its Target.
-        System.IntPtr handlePtr = (System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc((System.Object)null));
+        // Normal handle for the IFilterParser slot. SetFilterParser later sets its Target.
+        System.IntPtr handlePtr = (System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(null));
         (*(long*)(self)) = ((long)(handlePtr.ToPointer()));
         return self;
     }
@@ -1037,7 +1039,7 @@ internal partial class Module1
     {
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
-        handle.Target = ((System.Object)t);
+        handle.Target = t;
         return self;
     }
 
@@ -1067,7 +1069,7 @@ internal partial class Module1
     {
         System.IntPtr handlePtr = new System.IntPtr(*(long*)(self));
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
-        handle.Target = ((System.Object)t);
+        handle.Target = t;
         return self;
     }
 }
