@@ -429,9 +429,9 @@ internal unsafe class Module1
 	/// <summary>
 	/// Forwards directly to the C runtime. Example: hypot(3, 4) returns 5.
 	/// </summary>
-	internal static double hypot(double __unnamed000, double __unnamed001)
+	internal static double hypot(double x, double y)
 	{
-		return _hypot(__unnamed000, __unnamed001);
+		return _hypot(x, y);
 	}
 
 	/// <summary>
@@ -441,7 +441,7 @@ internal unsafe class Module1
 	[SpecialName]
 	internal static exception_ptr* exception_ptr_assign(exception_ptr* a, exception_ptr* _Rhs)
 	{
-		__ExceptionPtrCopy((void*)a, (void*)_Rhs);
+		__ExceptionPtrCopy(a, _Rhs);
 		return a;
 	}
 
@@ -449,7 +449,7 @@ internal unsafe class Module1
 	/// Placement form: the size is ignored and nothing is allocated; the object is built in the
 	/// caller's storage at _Where, so the caller owns that memory and its lifetime.
 	/// </summary>
-	internal static void* operator_new(ulong __unnamed000, void* _Where)
+	internal static void* operator_new(ulong size, void* _Where)
 	{
 		return _Where;
 	}
@@ -458,7 +458,7 @@ internal unsafe class Module1
 	/// Pairs with placement new and has nothing to release, because that form never allocated
 	/// anything.
 	/// </summary>
-	internal static void operator_delete(void* A_0, void* A_1)
+	internal static void operator_delete(void* pointer, void* place)
 	{
 	}
 
@@ -474,7 +474,7 @@ internal unsafe class Module1
 		}
 		// memmove allows the source and destination ranges to overlap; _Count is a byte count,
 		// since the elements are single bytes.
-		return (sbyte*)memmove((void*)_First1, (void*)_First2, _Count);
+		return (sbyte*)memmove(_First1, _First2, _Count);
 	}
 
 	/// <summary>
