@@ -448,7 +448,7 @@ internal partial class Module1
 		// wrap to a negative count. For example, Length 10, arrayIndex 8 and count 3 leave room
 		// for 2, so this throws. An arrayIndex equal to Length with count 0 passes. An arrayIndex
 		// past Length makes the difference negative, so even count 0 throws.
-		if (elementCount >= 2147483647uL || array.Length - arrayIndex < (int)elementCount)
+		if (elementCount >= (ulong)int.MaxValue || array.Length - arrayIndex < (int)elementCount)
 		{
 			throw new ArgumentException("Insufficient space");
 		}
@@ -474,7 +474,7 @@ internal partial class Module1
 		}
 		// Same bounds rule as the MassAbundance check. Counts of int.MaxValue or more are refused
 		// before the narrowing cast, and the free slots after arrayIndex must cover elementCount.
-		if (elementCount >= 2147483647uL || array.Length - arrayIndex < (int)elementCount)
+		if (elementCount >= (ulong)int.MaxValue || array.Length - arrayIndex < (int)elementCount)
 		{
 			throw new ArgumentException("Insufficient space");
 		}
@@ -954,7 +954,7 @@ internal partial class Module1
 		}
 		// Same bounds rule as the other array checks. The count is capped before the (int) cast,
 		// and Length minus arrayIndex must be at least the count.
-		if (elementCount >= 2147483647uL || array.Length - arrayIndex < (int)elementCount)
+		if (elementCount >= (ulong)int.MaxValue || array.Length - arrayIndex < (int)elementCount)
 		{
 			throw new ArgumentException("Insufficient space");
 		}

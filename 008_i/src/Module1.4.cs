@@ -57,7 +57,7 @@ internal partial class Module1
     // PeakClass[]
 
     [SecuritySafeCritical]
-    internal static unsafe Clearcore2.RawXYProcessing.PeakClass[] GetPeakArray(NativeRecord011* holder)
+    internal static unsafe Clearcore2.RawXYProcessing.PeakClass[] GetPeakArray(PeakArrayHandle* holder)
     {
         // A null target returns null, and a target of another type throws InvalidCastException.
         // The same holds for every Get method here.
@@ -65,7 +65,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe Clearcore2.RawXYProcessing.PeakClass[] GetPeakArrayCopy(NativeRecord011* holder)
+    internal static unsafe Clearcore2.RawXYProcessing.PeakClass[] GetPeakArrayCopy(PeakArrayHandle* holder)
     {
         // Returns the very object GetPeakArray returns, with nothing cloned, so changes made
         // through either are shared.
@@ -74,7 +74,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe NativeRecord011* SetPeakArray(NativeRecord011* holder, Clearcore2.RawXYProcessing.PeakClass[] value)
+    internal static unsafe PeakArrayHandle* SetPeakArray(PeakArrayHandle* holder, Clearcore2.RawXYProcessing.PeakClass[] value)
     {
         // GCHandle is a struct, but setting Target updates the shared handle table entry. The
         // slot's stored value therefore stays valid and is never rewritten. Every Set method below
@@ -86,7 +86,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static unsafe void FreePeakArrayHandle(NativeRecord011* holder)
+    internal static unsafe void FreePeakArrayHandle(PeakArrayHandle* holder)
     {
         // Any later Get or Set on this holder throws until AllocatePeakArrayHandle runs again.
         FreeHandleAt(holder);
@@ -94,7 +94,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecuritySafeCritical]
-    internal static unsafe NativeRecord011* AllocatePeakArrayHandle(NativeRecord011* holder)
+    internal static unsafe PeakArrayHandle* AllocatePeakArrayHandle(PeakArrayHandle* holder)
     {
         // Returns holder so allocation can be chained directly into SetPeakArray. Every Allocate
         // method below follows the same pattern.

@@ -91,12 +91,12 @@ partial class Module1
         {
             throw new ArgumentOutOfRangeException("arrayIndex");
         }
-        // Counts at or above int.MaxValue are rejected first, so the later (uint) cast cannot
+        // Counts at or above int.MaxValue are rejected first, so the later int cast cannot
         // truncate. Space is Length - arrayIndex. For example, with Length 10 and index 7, a count
         // of 3 passes and a count of 4 throws. If arrayIndex is greater than Length the difference
         // is negative, so the check throws even for a count of 0. When arrayIndex equals Length,
         // only a count of 0 passes.
-        if (elementCount >= 2147483647UL || (long)(array.Length - arrayIndex) < (long)((ulong)((uint)elementCount)))
+        if (elementCount >= (ulong)int.MaxValue || array.Length - arrayIndex < (int)elementCount)
         {
             throw new ArgumentException("Insufficient space");
         }
@@ -120,7 +120,7 @@ partial class Module1
         {
             throw new ArgumentOutOfRangeException("arrayIndex");
         }
-        if (elementCount >= 2147483647UL || (long)(array.Length - arrayIndex) < (long)((ulong)((uint)elementCount)))
+        if (elementCount >= (ulong)int.MaxValue || array.Length - arrayIndex < (int)elementCount)
         {
             throw new ArgumentException("Insufficient space");
         }
@@ -144,7 +144,7 @@ partial class Module1
         {
             throw new ArgumentOutOfRangeException("arrayIndex");
         }
-        if (elementCount >= 2147483647UL || (long)(array.Length - arrayIndex) < (long)((ulong)((uint)elementCount)))
+        if (elementCount >= (ulong)int.MaxValue || array.Length - arrayIndex < (int)elementCount)
         {
             throw new ArgumentException("Insufficient space");
         }
@@ -168,7 +168,7 @@ partial class Module1
         {
             throw new ArgumentOutOfRangeException("arrayIndex");
         }
-        if (elementCount >= 2147483647UL || (long)(array.Length - arrayIndex) < (long)((ulong)((uint)elementCount)))
+        if (elementCount >= (ulong)int.MaxValue || array.Length - arrayIndex < (int)elementCount)
         {
             throw new ArgumentException("Insufficient space");
         }
@@ -192,7 +192,7 @@ partial class Module1
         {
             throw new ArgumentOutOfRangeException("arrayIndex");
         }
-        if (elementCount >= 2147483647UL || (long)(array.Length - arrayIndex) < (long)((ulong)((uint)elementCount)))
+        if (elementCount >= (ulong)int.MaxValue || array.Length - arrayIndex < (int)elementCount)
         {
             throw new ArgumentException("Insufficient space");
         }
@@ -216,7 +216,7 @@ partial class Module1
         {
             throw new ArgumentOutOfRangeException("arrayIndex");
         }
-        if (elementCount >= 2147483647UL || (long)(array.Length - arrayIndex) < (long)((ulong)((uint)elementCount)))
+        if (elementCount >= (ulong)int.MaxValue || array.Length - arrayIndex < (int)elementCount)
         {
             throw new ArgumentException("Insufficient space");
         }
@@ -1109,7 +1109,7 @@ partial class Module1
         {
             throw new ArgumentOutOfRangeException("arrayIndex");
         }
-        if (elementCount >= 2147483647UL || (long)(array.Length - arrayIndex) < (long)((ulong)((uint)elementCount)))
+        if (elementCount >= (ulong)int.MaxValue || array.Length - arrayIndex < (int)elementCount)
         {
             throw new ArgumentException("Insufficient space");
         }
@@ -1133,7 +1133,7 @@ partial class Module1
         {
             throw new ArgumentOutOfRangeException("arrayIndex");
         }
-        if (elementCount >= 2147483647UL || (long)(array.Length - arrayIndex) < (long)((ulong)((uint)elementCount)))
+        if (elementCount >= (ulong)int.MaxValue || array.Length - arrayIndex < (int)elementCount)
         {
             throw new ArgumentException("Insufficient space");
         }
@@ -1157,7 +1157,7 @@ partial class Module1
         {
             throw new ArgumentOutOfRangeException("arrayIndex");
         }
-        if (elementCount >= 2147483647UL || (long)(array.Length - arrayIndex) < (long)((ulong)((uint)elementCount)))
+        if (elementCount >= (ulong)int.MaxValue || array.Length - arrayIndex < (int)elementCount)
         {
             throw new ArgumentException("Insufficient space");
         }
@@ -1181,7 +1181,7 @@ partial class Module1
         {
             throw new ArgumentOutOfRangeException("arrayIndex");
         }
-        if (elementCount >= 2147483647UL || (long)(array.Length - arrayIndex) < (long)((ulong)((uint)elementCount)))
+        if (elementCount >= (ulong)int.MaxValue || array.Length - arrayIndex < (int)elementCount)
         {
             throw new ArgumentException("Insufficient space");
         }
@@ -1205,7 +1205,7 @@ partial class Module1
         {
             throw new ArgumentOutOfRangeException("arrayIndex");
         }
-        if (elementCount >= 2147483647UL || (long)(array.Length - arrayIndex) < (long)((ulong)((uint)elementCount)))
+        if (elementCount >= (ulong)int.MaxValue || array.Length - arrayIndex < (int)elementCount)
         {
             throw new ArgumentException("Insufficient space");
         }
@@ -1229,7 +1229,7 @@ partial class Module1
         {
             throw new ArgumentOutOfRangeException("arrayIndex");
         }
-        if (elementCount >= 2147483647UL || (long)(array.Length - arrayIndex) < (long)((ulong)((uint)elementCount)))
+        if (elementCount >= (ulong)int.MaxValue || array.Length - arrayIndex < (int)elementCount)
         {
             throw new ArgumentException("Insufficient space");
         }
@@ -1253,7 +1253,7 @@ partial class Module1
         {
             throw new ArgumentOutOfRangeException("arrayIndex");
         }
-        if (elementCount >= 2147483647UL || (long)(array.Length - arrayIndex) < (long)((ulong)((uint)elementCount)))
+        if (elementCount >= (ulong)int.MaxValue || array.Length - arrayIndex < (int)elementCount)
         {
             throw new ArgumentException("Insufficient space");
         }
@@ -1277,7 +1277,7 @@ partial class Module1
         {
             throw new ArgumentOutOfRangeException("arrayIndex");
         }
-        if (elementCount >= 2147483647UL || (long)(array.Length - arrayIndex) < (long)((ulong)((uint)elementCount)))
+        if (elementCount >= (ulong)int.MaxValue || array.Length - arrayIndex < (int)elementCount)
         {
             throw new ArgumentException("Insufficient space");
         }
@@ -1301,7 +1301,7 @@ partial class Module1
         {
             throw new ArgumentOutOfRangeException("arrayIndex");
         }
-        if (elementCount >= 2147483647UL || (long)(array.Length - arrayIndex) < (long)((ulong)((uint)elementCount)))
+        if (elementCount >= (ulong)int.MaxValue || array.Length - arrayIndex < (int)elementCount)
         {
             throw new ArgumentException("Insufficient space");
         }
@@ -1325,7 +1325,7 @@ partial class Module1
         {
             throw new ArgumentOutOfRangeException("arrayIndex");
         }
-        if (elementCount >= 2147483647UL || (long)(array.Length - arrayIndex) < (long)((ulong)((uint)elementCount)))
+        if (elementCount >= (ulong)int.MaxValue || array.Length - arrayIndex < (int)elementCount)
         {
             throw new ArgumentException("Insufficient space");
         }
@@ -1349,7 +1349,7 @@ partial class Module1
         {
             throw new ArgumentOutOfRangeException("arrayIndex");
         }
-        if (elementCount >= 2147483647UL || (long)(array.Length - arrayIndex) < (long)((ulong)((uint)elementCount)))
+        if (elementCount >= (ulong)int.MaxValue || array.Length - arrayIndex < (int)elementCount)
         {
             throw new ArgumentException("Insufficient space");
         }

@@ -8,6 +8,6 @@ namespace i {
     [NativeCppClass]
     internal struct ChromatogramDataImpl
     {
-        private long nvi;
+        private long _storage;
     }; // struct ChromatogramDataImpl
 } // i
